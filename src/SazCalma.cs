@@ -59,7 +59,9 @@ public partial class Saz
 
 	public void notaIlerleme()
 	{
-		ff = (sycBlm - 1 + (sycNota - 1f)/Mathf.Max(ntSayisi, 1))/Mathf.Max(blmSay, 1);
+		nn = sycBlm - 1;
+		if(gecerliBol == 0) nn = blmSay;
+		ff = (nn + (sycNota - 1f)/Mathf.Max(ntSayisi, 1))/Mathf.Max(blmSay, 1);
 		ilerlemeBarDeger = Mathf.Clamp01(ff);
 		((UITexture)ilerlemeBar.GetComponent(typeof(UITexture))).width = (int)(barBoyu * ilerlemeBarDeger);
 	}

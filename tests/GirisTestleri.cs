@@ -120,7 +120,7 @@ public class GirisTestleri : OyunTesti
 	}
 
 	[Fact]
-	public void GeriButonuHerEkrandanGideceğiYereGider()
+	public void GeriButonuHerEkrandanGidecegiYereGider()
 	{
 		kayitli(10, 3);
 		baslat();

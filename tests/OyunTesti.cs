@@ -96,13 +96,14 @@ public abstract class OyunTesti : IDisposable
 			.Select(t => t.transform).OrderBy(t => t.localPosition.y).ToList();
 	}
 
-	// Hero play: each note is tapped once it has fallen below y 150, for at most n frames or until a popup opens.
-	protected void notalariVur(int kare)
+	// Hero play: each note is tapped once it has fallen below y 150 (at most vurus notes, the others are missed), for
+	// at most n frames or until a popup or the "Geç" button opens.
+	protected void notalariVur(int kare, int vurus = 1000)
 	{
 		for (int ii = 0; ii < kare && !ekranda("PopBut1") && !ekranda("] ErkenGec"); ii++)
 		{
 			Transform nota = dusenNotalar().FirstOrDefault();
-			if (nota != null && nota.localPosition.y < 150) oyna("touch " + (640 + nota.position.x) + " 220");
+			if (vurus > 0 && nota != null && nota.localPosition.y < 150) { vurus--; oyna("touch " + (640 + nota.position.x) + " 220"); }
 			else oyna("wait 1");
 		}
 	}
