@@ -44,13 +44,18 @@ public abstract class OyunTesti : IDisposable
 			File.AppendAllText(Path.Combine(klasor, "PlayerPrefs.txt"), "nn" + anahtarDeger[ii] + "=" + anahtarDeger[ii + 1] + "\n");
 	}
 
-	protected void baslat() { saz = Oyun.sahneKur(klasor); }
+	protected void baslat()
+	{
+		saz = Oyun.sahneKur(klasor);
+		Assert.DoesNotContain("Hata:", cikti.ToString());
+	}
 
 	// The typed lines, one after another; what the game printed meanwhile.
 	protected string oyna(params string[] satirlar)
 	{
 		cikti.GetStringBuilder().Clear();
 		foreach (string s in satirlar) Oyun.komut(s);
+		Assert.DoesNotContain("Hata:", cikti.ToString());
 		return cikti.ToString();
 	}
 

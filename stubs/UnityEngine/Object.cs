@@ -177,7 +177,7 @@ namespace UnityEngine
 		public bool enabled = true;
 	}
 
-	// Start, Update, FixedUpdate and OnDestroy are found by name, public or private, as Unity finds them.
+	// Start, Update, FixedUpdate, OnDestroy and OnClick are found by name, public or private, as Unity finds them.
 	public class MonoBehaviour : Behaviour
 	{
 		internal bool basladi;
@@ -198,7 +198,10 @@ namespace UnityEngine
 		internal void cagir(string metot)
 		{
 			MethodInfo mi = GetType().GetMethod(metot, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-			if (mi != null) mi.Invoke(this, null);
+			if (mi == null) return;
+			// As in Unity, a script's error is printed and the frame goes on.
+			try { mi.Invoke(this, null); }
+			catch (TargetInvocationException e) { Console.WriteLine("Hata: " + GetType().Name + "." + metot + ": " + e.InnerException); }
 		}
 	}
 
