@@ -23,6 +23,7 @@ public class CalmaTestleri : OyunTesti
 		string cikti = dinle() + oyna("wait 150");
 		Assert.True(ekranda("EkranBasligi: [a0ff00]3-Gurbette Ömrüm Geçecek[-]"));
 		Assert.InRange(ilerleme(), 1, 1199);
+		Assert.Equal(-1600, GameObject.Find("AnlikBar").transform.position.x);
 		cikti += oyna("wait 450");
 		Assert.Equal(8, say(cikti, "Ses: sazses17 (1)"));
 		Assert.Contains("Ses: darbuka6 (0.25)", cikti);
@@ -161,6 +162,9 @@ public class CalmaTestleri : OyunTesti
 		Assert.Matches("^GerisayLab: [1-5]$", satir("GerisayLab"));
 		oyna("wait 60");
 		Assert.NotEmpty(dusenNotalar());
+		// The hero bar shows the running score, 50 at the start.
+		Assert.Equal(0, GameObject.Find("AnlikBar").transform.position.x);
+		Assert.InRange(GameObject.Find("AnlikBar").transform.GetChild(0).GetComponent<UITexture>().width, 140, 150);
 		notalariVur(3000);
 		Assert.Equal("[9] ErkenGec: Geç", satir("ErkenGec"));
 		oyna("tap ErkenGec");
