@@ -137,7 +137,7 @@ namespace UnityEngine
 	public class ParticleSystem : Component
 	{
 		public Color startColor;
-		public int oynatma;
-		public void Play() { oynatma++; }
+		// Nothing is drawn.
+		public void Play() { }
 	}
 }

@@ -228,7 +228,6 @@ namespace UnityEngine
 			}
 		}
 
-		public int childCount { get { return cocuklar.Count; } }
 		public Transform GetChild(int index) { return cocuklar[index]; }
 		public IEnumerator GetEnumerator() { return cocuklar.ToArray().GetEnumerator(); }
 
