@@ -148,7 +148,8 @@ public static class Oyun
 			Math.Abs(g.transform.position.x) <= Screen.width / 2 && Math.Abs(g.transform.position.y) <= Screen.height / 2);
 	}
 
-	static IEnumerable<GameObject> aktifler(GameObject g)
+	// The object and its children, while active.
+	public static IEnumerable<GameObject> aktifler(GameObject g)
 	{
 		if (!g.activeSelf) return Enumerable.Empty<GameObject>();
 		return new[] { g }.Concat(g.transform.Cast<Transform>().SelectMany(t => aktifler(t.gameObject)));

@@ -84,14 +84,8 @@ public abstract class OyunTesti : IDisposable
 	// The components of that type on active objects.
 	protected static List<T> sahnedekiler<T>() where T : Component
 	{
-		return UnityEngine.SceneManagement.SceneManager.GetActiveScene().GetRootGameObjects().SelectMany(agac)
+		return UnityEngine.SceneManagement.SceneManager.GetActiveScene().GetRootGameObjects().SelectMany(Oyun.aktifler)
 			.Select(g => g.GetComponent<T>()).Where(c => c).ToList();
-	}
-
-	static IEnumerable<GameObject> agac(GameObject g)
-	{
-		if (!g.activeSelf) return Enumerable.Empty<GameObject>();
-		return new[] { g }.Concat(g.transform.Cast<Transform>().SelectMany(t => agac(t.gameObject)));
 	}
 
 	// Notes falling on the play screen, lowest first.
