@@ -128,7 +128,7 @@ public static class Oyun
 		}
 	}
 
-	// Each label and button that is active and on the 1280 x 800 screen, with its text.
+	// Each label, button and input field that is active and on the 1280 x 800 screen, with its text.
 	public static List<string> ekran()
 	{
 		List<string> satirlar = new List<string>();
@@ -136,7 +136,9 @@ public static class Oyun
 		{
 			ButtonClick b = g.GetComponent<ButtonClick>();
 			UILabel l = g.GetComponent<UILabel>();
-			if (b) satirlar.Add("[" + b.grvNo + "] " + g.name + ": " + (b.GetComponentInChildren<UILabel>() ? b.GetComponentInChildren<UILabel>().text : string.Empty));
+			UnityEngine.UI.InputField f = g.GetComponent<UnityEngine.UI.InputField>();
+			if (f) satirlar.Add(g.name + ": " + f.text);
+			else if (b) satirlar.Add("[" + b.grvNo + "] " + g.name + ": " + (b.GetComponentInChildren<UILabel>() ? b.GetComponentInChildren<UILabel>().text : string.Empty));
 			else if (l && l.text != string.Empty && (g.transform.parent == null || !g.transform.parent.GetComponent<ButtonClick>())) satirlar.Add(g.name + ": " + l.text);
 		}
 		return satirlar;

@@ -27,8 +27,8 @@ namespace Soomla.Store.Example
 		public void alimYapildi(string itemId)
 		{
 			Saz saz = (Saz)GetComponent(typeof(Saz));
-			if (itemId == PAKET.ItemId) saz.proAlindi();
-			else if (itemId == TURKU.ItemId) saz.tumTurkulerAlindi();
+			if (itemId == PAKET.ItemId) { saz.kaydet(21, 21); saz.proAlindi(); }
+			else if (itemId == TURKU.ItemId) { saz.kaydet(26, 26); saz.tumTurkulerAlindi(); }
 		}
 	}
 }

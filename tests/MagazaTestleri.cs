@@ -73,6 +73,12 @@ public class MagazaTestleri : OyunTesti
 		Assert.False(ekranda("ProAl"));
 		oyna("tap SazCal");
 		Assert.False(reklamAcik());
+
+		SoomlaStore.testteOdenenler.Clear();
+		baslat();
+		Assert.False(ekranda("ProAl"));
+		oyna("tap SazCal");
+		Assert.False(reklamAcik());
 	}
 
 	[Fact]
@@ -95,6 +101,13 @@ public class MagazaTestleri : OyunTesti
 		Assert.False(ekranda("K A P I S I"));
 		oyna("tap ListeBut1", "wait 5");
 		Assert.True(ekranda("EkranBasligi: [a0ff00]13-Uzun İnce Bir Yoldayım[-]"));
+
+		SoomlaStore.testteOdenenler.Clear();
+		baslat();
+		turkuSec(13);
+		oyna("tap ListeBut1", "wait 5");
+		Assert.False(ekranda("K A P I S I"));
+		Assert.True(ekranda("EkranBasligi: [a0ff00]13-Uzun İnce Bir Yoldayım[-]"));
 	}
 
 	[Fact]
@@ -112,10 +125,9 @@ public class MagazaTestleri : OyunTesti
 	{
 		kupaPenceresi();
 		oyna("tap PopBut3", "wait 170", "tap PopBut4", "type ", "tap PopBut1");
-		UnityEngine.UI.InputField alan = bilesen<UnityEngine.UI.InputField>("InputField");
-		Assert.Equal("Gecersiz şifre", alan.text);
+		Assert.Equal("InputField: Gecersiz şifre", satir("InputField"));
 		oyna("type 99999999", "tap PopBut1");
-		Assert.Equal("Gecersiz şifre", alan.text);
+		Assert.Equal("InputField: Gecersiz şifre", satir("InputField"));
 		Assert.True(ekranda("Şifre ile Aktivasyon"));
 		Assert.Equal(0, oku(26));
 	}
